@@ -149,8 +149,7 @@ public partial class F_Main : Form
     {
         // Ctrl+H alone reveals the decoded password of the current row; any other modifier
         // combination is ignored.
-        if (e is not null
-            && e.KeyCode == Keys.H
+        if (e.KeyCode == Keys.H
             && e.Modifiers == Keys.Control
             && dgMain.Rows.Count > 0)
         {
